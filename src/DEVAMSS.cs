@@ -1,0 +1,30 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class DEVAMSS : MonoBehaviour
+{
+	public Texture btnTexture;
+
+	public GUISkin skiss;
+
+	public AudioClip impact;
+
+	public DEVAMSS()
+	{
+	}
+
+	public virtual void OnGUI()
+	{
+		GUI.skin = this.skiss;
+		if (GUI.Button(new Rect((float)Screen.width * 0.9f, (float)Screen.height * 0.56f, (float)Screen.width * 0.07f, (float)Screen.height * 0.07f), string.Empty))
+		{
+			// Restores normal time after a pause; this button sits just below the pause button.
+			Time.timeScale = 1f;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class DUR : MonoBehaviour
+{
+	public Texture btnTexture;
+
+	public GUISkin skiss;
+
+	public AudioClip impact;
+
+	public DUR()
+	{
+	}
+
+	public virtual void OnGUI()
+	{
+		GUI.skin = this.skiss;
+		if (GUI.Button(new Rect((float)Screen.width * 0.9f, (float)Screen.height * 0.48f, (float)Screen.width * 0.07f, (float)Screen.height * 0.07f), string.Empty))
+		{
+			// Zero timeScale freezes FixedUpdate physics, but OnGUI still runs, so resume stays
+			// clickable.
+			Time.timeScale = 0f;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

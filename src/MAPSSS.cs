@@ -1,0 +1,31 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class MAPSSS : MonoBehaviour
+{
+	public Texture btnTexture;
+
+	public GUISkin skiss;
+
+	public AudioClip impact;
+
+	public MAPSSS()
+	{
+	}
+
+	public virtual void OnGUI()
+	{
+		GUI.skin = this.skiss;
+		if (GUI.Button(new Rect((float)Screen.width * 0.9f, (float)Screen.height * 0.4f, (float)Screen.width * 0.07f, (float)Screen.height * 0.07f), string.Empty))
+		{
+			// Does not reset timeScale, which persists across scenes, so leaving while paused
+			// stays paused.
+			Application.LoadLevel("menssd");
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,53 @@
+using UnityEngine;
+using System.Collections;
+[System.Serializable]
+public class bitis6 : MonoBehaviour
+{
+public int driftpuan;
+public int driftpuantopla;
+public GameObject well;
+public GameObject puff;
+public GameObject goodjob;
+public GameObject failed;
+public GameObject mobil;
+public GameObject araba;
+public int para;
+public virtual void  Start (){
+
+}
+public virtual void  Update (){
+driftpuan=puanlarigoster.driftpuan;
+driftpuantopla=puanlarigoster.driftpuantopla;
+}
+public virtual IEnumerator  OnTriggerEnter ( Collider other  ){
+if(driftpuantopla<400)
+{
+puff.SetActive(true);
+yield return new WaitForSeconds(2);
+well.SetActive(false);
+puff.SetActive(false);
+failed.SetActive(true);
+araba.SetActive(false);
+mobil.SetActive(false);
+yield return new WaitForSeconds(1);
+
+}
+// The score is tested again after the failure path's 3 seconds, so a score that rises meanwhile
+// can still pass.
+if(driftpuantopla>=400)
+{
+PlayerPrefs.SetInt("blm6", 1);
+well.SetActive(true);
+yield return new WaitForSeconds(2);
+well.SetActive(false);
+puff.SetActive(false);
+yield return new WaitForSeconds(1);
+// Adds 500 to the saved money. Example: 2000 saved becomes 2500; a missing key reads as 0.
+para=500+PlayerPrefs.GetInt("money");
+PlayerPrefs.SetInt("money",para);
+mobil.SetActive(false);
+goodjob.SetActive(true);
+araba.SetActive(false);
+}
+}
+}

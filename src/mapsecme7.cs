@@ -1,0 +1,38 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class mapsecme7 : MonoBehaviour
+{
+	public mapsecme7()
+	{
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void map1()
+	{
+		// Button order differs from scene suffix order: map1 is the -3 track.
+		Application.LoadLevel("ARABA8-3");
+	}
+
+	public virtual void map2()
+	{
+		Application.LoadLevel("ARABA8-1");
+	}
+
+	public virtual void map3()
+	{
+		Application.LoadLevel("ARABA8-2");
+	}
+
+	public virtual void Main()
+	{
+	}
+}
