@@ -17,11 +17,13 @@ public class misionbuton : MonoBehaviour
 		
 	public void anamenu()
 	{
+	        Application.LoadLevel("ANAMENU");
 	}
 	
 		
 	public void bolumlere()
 	{
+	        Application.LoadLevel("mission");
 	}
 	
 
