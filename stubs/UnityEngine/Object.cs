@@ -19,7 +19,10 @@ namespace UnityEngine
 			{
 				gameObject.Destroy();
 			}
-			obj.destroyed = true;
+			else
+			{
+				obj.destroyed = true;
+			}
 		}
 
 		/// <summary>
