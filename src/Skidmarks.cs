@@ -55,15 +55,16 @@ public class Skidmarks : MonoBehaviour
 		{
 			markSection last = this.skidmarks[lastIndex % this.maxMarks];
 			Vector3 xDir = Vector3.Cross(curr.pos - last.pos, normal).normalized;
-			curr.posl = curr.pos + xDir * (this.markWidth * 0.5f);
-			curr.posr = curr.pos - xDir * (this.markWidth * 0.5f);
+			Vector3 side = xDir * (this.markWidth * 0.5f);
+			curr.posl = curr.pos + side;
+			curr.posr = curr.pos - side;
 			curr.tangent = new Vector4(xDir.x, xDir.y, xDir.z, 1f);
 			// The first mark of a strip had no direction yet: it takes this one's.
 			if (last.lastIndex == -1)
 			{
 				last.tangent = curr.tangent;
-				last.posl = last.pos + xDir * (this.markWidth * 0.5f);
-				last.posr = last.pos - xDir * (this.markWidth * 0.5f);
+				last.posl = last.pos + side;
+				last.posr = last.pos - side;
 			}
 		}
 		this.numMarks++;
