@@ -12,6 +12,7 @@ public GameObject failed;
 public GameObject mobil;
 public GameObject araba;
 public int para;
+public bool girdi;
 public virtual void  Start (){
 
 }
@@ -24,10 +25,12 @@ driftpuan=puanlarigoster.driftpuan;
 driftpuantopla=puanlarigoster.driftpuantopla;
 }
 /// <summary>
-/// As a coroutine, every collider that enters starts its own run, so repeated entries can add the
-/// prize more than once.
+/// Only the first collider that enters is scored; later entries end at once, so the prize is added
+/// once.
 /// </summary>
 public virtual IEnumerator  OnTriggerEnter ( Collider other  ){
+if(girdi) yield break;
+girdi=true;
 if(driftpuantopla<250)
 {
 puff.SetActive(true);
@@ -38,7 +41,7 @@ failed.SetActive(true);
 araba.SetActive(false);
 mobil.SetActive(false);
 yield return new WaitForSeconds(1);
-
+yield break;
 }
 if(driftpuantopla>=250)
 {

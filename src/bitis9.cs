@@ -12,6 +12,7 @@ public GameObject failed;
 public GameObject mobil;
 public GameObject araba;
 public int para;
+public bool girdi;
 public virtual void  Start (){
 
 }
@@ -20,6 +21,8 @@ driftpuan=puanlarigoster.driftpuan;
 driftpuantopla=puanlarigoster.driftpuantopla;
 }
 public virtual IEnumerator  OnTriggerEnter ( Collider other  ){
+if(girdi) yield break;
+girdi=true;
 if(driftpuantopla<1500)
 {
 puff.SetActive(true);
@@ -30,10 +33,9 @@ failed.SetActive(true);
 araba.SetActive(false);
 mobil.SetActive(false);
 yield return new WaitForSeconds(1);
-
+yield break;
 }
-// The score is tested again after the failure path's 3 seconds, so a score that rises meanwhile
-// can still pass.
+// Only reached when the score was at the target on entry; the failure path ends above.
 if(driftpuantopla>=1500)
 {
 PlayerPrefs.SetInt("blm9", 1);

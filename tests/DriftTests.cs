@@ -124,6 +124,8 @@ public class DriftTests : Scene
 	{
 		PlayerPrefs.SetInt("money", 1200);
 		bitis1 finish = Finish<bitis1>(250);
+		// A second collider of the car enters too; the prize is still paid once.
+		finish.gameObject.SendMessage("OnTriggerEnter", Collider("Player"));
 		Assert.Equal(1, PlayerPrefs.GetInt("blm1"));
 		Assert.Equal("well mobil araba", Shown(finish));
 		PlayerLoop.Frame(2f);
@@ -175,7 +177,11 @@ public class DriftTests : Scene
 	{
 		Application.LoadLevel("BLM" + level);
 		Assert.StartsWith("puff", Shown(Finish<T>(target - 1)));
+		// The score reaches the target during the failure's waits: the run still fails unpaid.
+		PlayerPrefs.SetInt("driftpuantoplas", target);
+		Frames(4, 1f);
 		Assert.Equal(0, PlayerPrefs.GetInt("blm" + level));
+		Assert.Equal(0, PlayerPrefs.GetInt("money"));
 		Assert.StartsWith("well", Shown(Finish<T>(target)));
 		Assert.Equal(1, PlayerPrefs.GetInt("blm" + level));
 	}
