@@ -17,7 +17,7 @@ public class DEVAMSS : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.skin = this.skiss;
-		if (GUI.Button(new Rect((float)Screen.width * 0.9f, (float)Screen.height * 0.56f, (float)Screen.width * 0.07f, (float)Screen.height * 0.07f), string.Empty))
+		if (GUI.Button(new Rect(Screen.width * 0.9f, Screen.height * 0.56f, Screen.width * 0.07f, Screen.height * 0.07f), string.Empty))
 		{
 			// Restores normal time after a pause; this button sits just below the pause button.
 			Time.timeScale = 1f;

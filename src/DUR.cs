@@ -17,7 +17,7 @@ public class DUR : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.skin = this.skiss;
-		if (GUI.Button(new Rect((float)Screen.width * 0.9f, (float)Screen.height * 0.48f, (float)Screen.width * 0.07f, (float)Screen.height * 0.07f), string.Empty))
+		if (GUI.Button(new Rect(Screen.width * 0.9f, Screen.height * 0.48f, Screen.width * 0.07f, Screen.height * 0.07f), string.Empty))
 		{
 			// Zero timeScale freezes FixedUpdate physics, but OnGUI still runs, so resume stays
 			// clickable.

@@ -17,7 +17,7 @@ public class MAPSSS : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.skin = this.skiss;
-		if (GUI.Button(new Rect((float)Screen.width * 0.9f, (float)Screen.height * 0.4f, (float)Screen.width * 0.07f, (float)Screen.height * 0.07f), string.Empty))
+		if (GUI.Button(new Rect(Screen.width * 0.9f, Screen.height * 0.4f, Screen.width * 0.07f, Screen.height * 0.07f), string.Empty))
 		{
 			// Does not reset timeScale, which persists across scenes, so leaving while paused
 			// stays paused.

@@ -50,11 +50,11 @@ public class c : MonoBehaviour
 		// Without a Skidmarks object in the scene, no drift score is counted either.
 		if (this.skidmarks)
 		{
-			WheelHit wheelHit = default(WheelHit);
+			WheelHit wheelHit;
 			this.wheel_col.GetGroundHit(out wheelHit);
 			float slip = Mathf.Abs(wheelHit.sidewaysSlip);
 			// Slip strictly above startSlipValue counts as drifting; equal slip ends the streak.
-			if (!(slip <= this.startSlipValue))
+			if (slip > this.startSlipValue)
 			{
 				this.driftpuan++;
 				PlayerPrefs.SetInt("driftpuan", this.driftpuan);
@@ -63,7 +63,7 @@ public class c : MonoBehaviour
 				this.dirftpuanhepsi = this.driftpuantopla + PlayerPrefs.GetInt("driftpuan");
 				PlayerPrefs.SetInt("driftpuanhepsi", this.dirftpuanhepsi);
 				// Mark is placed two physics steps ahead along the vehicle's velocity.
-				Vector3 skidPoint = wheelHit.point + (float)2 * (this.vehicle.rigidbody.velocity * Time.deltaTime);
+				Vector3 skidPoint = wheelHit.point + 2 * (this.vehicle.rigidbody.velocity * Time.deltaTime);
 				// Intensity scales slip by 1/25, so a slip of 10 gives 0.4.
 				this.lastSkidmark = this.skidmarks.AddSkidMark(skidPoint, wheelHit.normal, slip / 25f, this.lastSkidmark);
 			}
