@@ -10,10 +10,6 @@ public class DEVAMSS : MonoBehaviour
 
 	public AudioClip impact;
 
-	public DEVAMSS()
-	{
-	}
-
 	public virtual void OnGUI()
 	{
 		GUI.skin = this.skiss;
@@ -22,9 +18,5 @@ public class DEVAMSS : MonoBehaviour
 			// Restores normal time after a pause; this button sits just below the pause button.
 			Time.timeScale = 1f;
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

@@ -10,10 +10,6 @@ public class DUR : MonoBehaviour
 
 	public AudioClip impact;
 
-	public DUR()
-	{
-	}
-
 	public virtual void OnGUI()
 	{
 		GUI.skin = this.skiss;
@@ -23,9 +19,5 @@ public class DUR : MonoBehaviour
 			// clickable.
 			Time.timeScale = 0f;
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

@@ -10,10 +10,6 @@ public class MAPSSS : MonoBehaviour
 
 	public AudioClip impact;
 
-	public MAPSSS()
-	{
-	}
-
 	public virtual void OnGUI()
 	{
 		GUI.skin = this.skiss;
@@ -23,9 +19,5 @@ public class MAPSSS : MonoBehaviour
 			// stays paused.
 			Application.LoadLevel("menssd");
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

@@ -18,10 +18,6 @@ public class SAGSOL : MonoBehaviour
 
 	public GameObject map3;
 
-	public SAGSOL()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -81,9 +77,5 @@ public class SAGSOL : MonoBehaviour
 		this.map1.SetActive(false);
 		this.map2.SetActive(true);
 		this.map3.SetActive(false);
-	}
-
-	public virtual void Main()
-	{
 	}
 }

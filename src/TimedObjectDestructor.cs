@@ -27,8 +27,4 @@ public class TimedObjectDestructor : MonoBehaviour
 		}
 		UnityEngine.Object.DestroyObject(this.gameObject);
 	}
-
-	public virtual void Main()
-	{
-	}
 }

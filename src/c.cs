@@ -75,8 +75,4 @@ public class c : MonoBehaviour
 			}
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class mapsecme : MonoBehaviour
 {
-	public mapsecme()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -30,9 +26,5 @@ public class mapsecme : MonoBehaviour
 	public virtual void map3()
 	{
 		Application.LoadLevel("ARABA1-2");
-	}
-
-	public virtual void Main()
-	{
 	}
 }

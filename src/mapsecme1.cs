@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class mapsecme1 : MonoBehaviour
 {
-	public mapsecme1()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -30,9 +26,5 @@ public class mapsecme1 : MonoBehaviour
 	public virtual void map3()
 	{
 		Application.LoadLevel("ARABA2-2");
-	}
-
-	public virtual void Main()
-	{
 	}
 }

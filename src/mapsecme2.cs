@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class mapsecme2 : MonoBehaviour
 {
-	public mapsecme2()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -30,9 +26,5 @@ public class mapsecme2 : MonoBehaviour
 	public virtual void map3()
 	{
 		Application.LoadLevel("ARABA3-2");
-	}
-
-	public virtual void Main()
-	{
 	}
 }

@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class mapsecme3 : MonoBehaviour
 {
-	public mapsecme3()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -30,9 +26,5 @@ public class mapsecme3 : MonoBehaviour
 	public virtual void map3()
 	{
 		Application.LoadLevel("ARABA4-2");
-	}
-
-	public virtual void Main()
-	{
 	}
 }

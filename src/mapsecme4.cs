@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class mapsecme4 : MonoBehaviour
 {
-	public mapsecme4()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -30,9 +26,5 @@ public class mapsecme4 : MonoBehaviour
 	public virtual void map3()
 	{
 		Application.LoadLevel("ARABA5-2");
-	}
-
-	public virtual void Main()
-	{
 	}
 }

@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class mapsecme5 : MonoBehaviour
 {
-	public mapsecme5()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -30,9 +26,5 @@ public class mapsecme5 : MonoBehaviour
 	public virtual void map3()
 	{
 		Application.LoadLevel("ARABA6-2");
-	}
-
-	public virtual void Main()
-	{
 	}
 }

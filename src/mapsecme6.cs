@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class mapsecme6 : MonoBehaviour
 {
-	public mapsecme6()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -30,9 +26,5 @@ public class mapsecme6 : MonoBehaviour
 	public virtual void map3()
 	{
 		Application.LoadLevel("ARABA7-2");
-	}
-
-	public virtual void Main()
-	{
 	}
 }

@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class mapsecme7 : MonoBehaviour
 {
-	public mapsecme7()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -30,9 +26,5 @@ public class mapsecme7 : MonoBehaviour
 	public virtual void map3()
 	{
 		Application.LoadLevel("ARABA8-2");
-	}
-
-	public virtual void Main()
-	{
 	}
 }

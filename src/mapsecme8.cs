@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class mapsecme8 : MonoBehaviour
 {
-	public mapsecme8()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -30,9 +26,5 @@ public class mapsecme8 : MonoBehaviour
 	public virtual void map3()
 	{
 		Application.LoadLevel("ARABA9-2");
-	}
-
-	public virtual void Main()
-	{
 	}
 }

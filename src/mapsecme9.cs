@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class mapsecme9 : MonoBehaviour
 {
-	public mapsecme9()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -30,9 +26,5 @@ public class mapsecme9 : MonoBehaviour
 	public virtual void map3()
 	{
 		Application.LoadLevel("ARABA10-2");
-	}
-
-	public virtual void Main()
-	{
 	}
 }
